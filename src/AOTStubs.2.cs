@@ -30,7 +30,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// inequality operator declared on UnityEngine.Object, which is what the linker and the
 			// ahead-of-time compiler see. Both arguments are default and therefore null. Under
 			// Unity's operator, null != null gives false.
-			bool staticResult31567311 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				// The type arguments mirror the operator's signature: the two operands first, then
 				// bool as the return type last. Any other combination would compile a different
@@ -59,7 +59,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The explicit bool cast invokes UnityEngine.Object's conversion to bool, the truth
 			// test a graph applies to an object reference. It returns false for null and for an
 			// object that has been destroyed, so with the null default here the result is false.
-			bool staticResult11739445 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				// A one-operand function needs two type arguments: the operand type, then bool as
 				// the return type. Adding or dropping a type argument would pick a different
@@ -84,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
 			// Unity's equality operator treats a destroyed object as equal to null. With both
 			// operands null, as here, the result is true.
-			bool staticResult20912298 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -102,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult30552291 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -115,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult9761891 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -129,7 +129,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult38834947 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult47757355 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -161,7 +161,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult11020090 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -175,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult39262882 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult47797314 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult13416642 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -216,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult21558850 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -230,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult30220267 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult8802584 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -262,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult18872354 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -276,7 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult27824993 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult13000725 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -303,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult21670691 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult30632630 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -330,7 +330,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult9540781 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -344,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult19611187 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult28563724 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult10900125 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -385,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult20970222 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult30067873 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult10008499 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult20885780 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -440,7 +440,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult29968471 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -453,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult11788980 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -467,7 +467,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult39375095 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -481,7 +481,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult47910112 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -494,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult9212769 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -508,7 +508,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult19254123 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -522,7 +522,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult28170402 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -535,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult9761169 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -549,7 +549,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult19760674 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -563,7 +563,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult28934267 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -581,7 +581,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult9016341 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -595,7 +595,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult19127180 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -609,7 +609,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult28071779 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -622,7 +622,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult10844649 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -636,7 +636,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult20072173 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -650,7 +650,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult29189532 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -663,7 +663,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult11851445 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -677,7 +677,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult21876890 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -691,7 +691,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult31026331 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -708,7 +708,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult11026998 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -722,7 +722,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult21777181 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -736,7 +736,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult30871748 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -749,7 +749,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult10261569 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -763,7 +763,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult20162199 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -777,7 +777,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult29240996 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -790,7 +790,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult10439983 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -804,7 +804,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult20340614 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -818,7 +818,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult29519411 = staticArg0 != staticArg1;
+			bool staticResult = staticArg0 != staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);
@@ -835,7 +835,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult9029973 = (bool)staticArg0;
+			bool staticResult = (bool)staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -849,7 +849,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
 			UnityEngine.Object staticArg1 = default(UnityEngine.Object);
-			bool staticResult19130188 = staticArg0 == staticArg1;
+			bool staticResult = staticArg0 == staticArg1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0, staticArg1);

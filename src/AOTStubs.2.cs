@@ -56,10 +56,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			// The explicit bool cast invokes UnityEngine.Object's conversion to bool, the truth
+			// Assigning to bool invokes UnityEngine.Object's conversion to bool, the truth
 			// test a graph applies to an object reference. It returns false for null and for an
 			// object that has been destroyed, so with the null default here the result is false.
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				// A one-operand function needs two type arguments: the operand type, then bool as
 				// the return type. Adding or dropping a type argument would pick a different
@@ -115,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -161,7 +161,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -330,7 +330,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -453,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -494,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -535,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -581,7 +581,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -622,7 +622,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -663,7 +663,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -708,7 +708,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -749,7 +749,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -790,7 +790,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
@@ -827,7 +827,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		/// <summary>
-		/// The conversion stub again casts a null UnityEngine.Object to bool. Under Unity's
+		/// The conversion stub again converts a null UnityEngine.Object to bool. Under Unity's
 		/// conversion the result is false.
 		/// </summary>
 		[Preserve]
@@ -835,7 +835,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 
 			UnityEngine.Object staticArg0 = default(UnityEngine.Object);
-			bool staticResult = (bool)staticArg0;
+			bool staticResult = staticArg0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, staticArg0);
